@@ -1,4 +1,3 @@
-namespace Helix_ALM_Matrix_Report_Publisher {
     using System;
     using System.Web.Services;
     using System.Xml.Serialization;
@@ -873,4 +872,3 @@ namespace Helix_ALM_Matrix_Report_Publisher {
             return ((long)(results[0]));
         }
     }
-}

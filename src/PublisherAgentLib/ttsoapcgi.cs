@@ -1,4 +1,3 @@
-namespace PublisherAgentLib {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -790,4 +789,3 @@ namespace PublisherAgentLib {
             this.editTestRunAsync(cookie, testRunNumber, summary, bDownloadAttachments, null);
         }
     }
-}

@@ -12,7 +12,6 @@
  */
 #pragma warning disable 1591
 
-namespace ReportPublisher {
     using System.Web.Services;
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
@@ -764,6 +763,5 @@ namespace ReportPublisher {
             base.CancelAsync(userState);
         }
     }
-}
 
 #pragma warning restore 1591

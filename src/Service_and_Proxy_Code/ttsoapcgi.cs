@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace Service_and_Proxy_Code {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -987,6 +986,5 @@ namespace Service_and_Proxy_Code {
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -17,6 +17,8 @@ namespace SyraLin {
       configuration.LoadConfiguration();
 
       CMRPReportChooserWindow chooserWindow = new CMRPReportChooserWindow();
+      // Shown first so that the login dialog of a first start opens over the main window.
+      chooserWindow.Show();
       // The presenter is only held locally; it has to subscribe to the window's events in its
       // constructor to stay in use.
       CMRPReportChooserPresenter chooserPresenter = new CMRPReportChooserPresenter(configuration, chooserWindow);

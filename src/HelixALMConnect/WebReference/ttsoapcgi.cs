@@ -1,4 +1,3 @@
-namespace HelixALMConnect.WebReference {
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -905,4 +904,3 @@ namespace HelixALMConnect.WebReference {
             this.DatabaseLogonAsync(dbname, username, password, null);
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace HelixALMMatrixPublisher.testtrackinterface {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System;
@@ -961,4 +960,3 @@ namespace HelixALMMatrixPublisher.testtrackinterface {
             this.removeEntityFromFolderByRecordIDAsync(cookie, recordID, publicFolder, entity, null);
         }
     }
-}
