@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Resources;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace SyraLin.Tests
+{
+    /// <summary>
+    /// The stand-in ALM server, started once for all tests on a free loopback port.
+    /// </summary>
+    public sealed class StandIn : IDisposable
+    {
+        readonly Process process;
+
+        public StandIn()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            process = Process.Start(new ProcessStartInfo("mono", "AlmSoapServer.exe " + port + " sample-data.xml")
+                { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true });
+            process.StandardOutput.ReadLine();
+            Url = "http://127.0.0.1:" + port + "/ttsoapcgi";
+        }
+
+        public string Url { get; private set; }
+
+        public void Dispose()
+        {
+            process.Kill();
+            process.WaitForExit();
+        }
+    }
+
+    [CollectionDefinition("stand-in")]
+    public class StandInCollection : ICollectionFixture<StandIn> { }
+
+    /// <summary>
+    /// Base of the tests: the settings store starts empty and the program's resource texts are at hand.
+    /// </summary>
+    [Collection("stand-in")]
+    public abstract class TestBase : IDisposable
+    {
+        static readonly ResourceManager resources = new ResourceManager("SyraLin.Properties.Resources", typeof(CMRPProject).Assembly);
+        protected readonly StandIn server;
+        protected readonly string temp = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+
+        protected TestBase(StandIn server)
+        {
+            this.server = server;
+            Registry.CurrentUser.DeleteSubKeyTree(@"Software\SyraLin", false);
+            Directory.CreateDirectory(temp);
+        }
+
+        public virtual void Dispose()
+        {
+            Ui.Reset();
+            Directory.Delete(temp, true);
+        }
+
+        protected static string Text(string name)
+        {
+            return resources.GetString(name);
+        }
+
+        protected CMRPConfiguration SavedConfiguration(Action<CMRPConfiguration> change)
+        {
+            CMRPConfiguration configuration = new CMRPConfiguration();
+            configuration.LoadConfiguration();
+            configuration.SoapCGIAddress = server.Url;
+            configuration.Username = "alice";
+            configuration.Password = "wonderland";
+            configuration.SaveCredentials = true;
+            configuration.ConnectAutomatically = true;
+            change(configuration);
+            configuration.SaveConfiguration();
+            configuration.LoadConfiguration();
+            return configuration;
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal dialogs that the code under test opens: each answer runs, in turn, on the
+    /// next form of its kind that is shown, from inside the modal loop that shows it.
+    /// </summary>
+    public static class Ui
+    {
+        static readonly Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> answers = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
+        static readonly HashSet<Form> answered = new HashSet<Form>();
+        static Timer timer;
+
+        public static int Pending { get { return answers.Count; } }
+
+        public static void Answer<T>(Action<T> answer) where T : Form
+        {
+            Enqueue(f => f is T, f => answer((T)f));
+        }
+
+        /// <summary>
+        /// Reads the text of the next message box, then closes it.
+        /// </summary>
+        public static void AnswerMessage(Action<string> read)
+        {
+            Enqueue(f => f.GetType().Name == "MessageBoxForm", f =>
+            {
+                read((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                f.DialogResult = DialogResult.OK;
+            });
+        }
+
+        /// <summary>
+        /// Answers the next file or folder dialog with a path, or cancels it when the path is null.
+        /// </summary>
+        public static void AnswerPath(string path)
+        {
+            Enqueue(f => f.GetType().Name == "DialogForm", f =>
+            {
+                CommonDialog dialog = (CommonDialog)f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                if (path != null)
+                {
+                    dialog.GetType().GetProperty(dialog is FolderBrowserDialog ? "SelectedPath" : "FileName").SetValue(dialog, path);
+                }
+                f.DialogResult = (path != null) ? DialogResult.OK : DialogResult.Cancel;
+            });
+        }
+
+        public static void Click(Control parent, string name)
+        {
+            ((Button)Find<Control>(parent, name)).PerformClick();
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        public static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Runs the message loop until the condition holds or ten seconds pass.
+        /// </summary>
+        public static void WaitFor(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        public static void Reset()
+        {
+            answers.Clear();
+            answered.Clear();
+            if (timer != null)
+            {
+                timer.Dispose();
+                timer = null;
+            }
+        }
+
+        static void Enqueue(Func<Form, bool> match, Action<Form> answer)
+        {
+            answers.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(match, answer));
+            if (timer == null)
+            {
+                timer = new Timer { Interval = 50 };
+                timer.Tick += delegate { Tick(); };
+                timer.Start();
+            }
+        }
+
+        static void Tick()
+        {
+            if (answers.Count == 0)
+            {
+                return;
+            }
+            KeyValuePair<Func<Form, bool>, Action<Form>> next = answers.Peek();
+            Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !answered.Contains(f) && next.Key(f));
+            if (form != null)
+            {
+                answers.Dequeue();
+                answered.Add(form);
+                next.Value(form);
+            }
+        }
+    }
+}
