@@ -97,7 +97,7 @@ namespace SyraLin.Tests
     {
         static readonly Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> answers = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
         static readonly HashSet<Form> answered = new HashSet<Form>();
-        static Timer timer;
+        static readonly List<Timer> timers = new List<Timer>();
 
         public static int Pending { get { return answers.Count; } }
 
@@ -121,14 +121,24 @@ namespace SyraLin.Tests
         /// <summary>
         /// Answers the next file or folder dialog with a path, or cancels it when the path is null.
         /// </summary>
-        public static void AnswerPath(string path)
+        public static void AnswerPath(string path, Action<CommonDialog> inspect = null)
         {
             Enqueue(f => f.GetType().Name == "DialogForm", f =>
             {
-                CommonDialog dialog = (CommonDialog)f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                CommonDialog dialog = (CommonDialog)Field(f, "owner");
+                if (inspect != null)
+                {
+                    inspect(dialog);
+                }
+                if (dialog is FileDialog && path != null)
+                {
+                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = path;
+                    ((Button)Field(dialog, "openSaveButton")).PerformClick();
+                    return;
+                }
                 if (path != null)
                 {
-                    dialog.GetType().GetProperty(dialog is FolderBrowserDialog ? "SelectedPath" : "FileName").SetValue(dialog, path);
+                    ((FolderBrowserDialog)dialog).SelectedPath = path;
                 }
                 f.DialogResult = (path != null) ? DialogResult.OK : DialogResult.Cancel;
             });
@@ -146,7 +156,12 @@ namespace SyraLin.Tests
 
         public static object Field(object owner, string name)
         {
-            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            Type type = owner.GetType();
+            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
+            {
+                type = type.BaseType;
+            }
+            return type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         /// <summary>
@@ -166,25 +181,35 @@ namespace SyraLin.Tests
         {
             answers.Clear();
             answered.Clear();
-            if (timer != null)
+            foreach (Timer timer in timers)
             {
                 timer.Dispose();
-                timer = null;
             }
+            timers.Clear();
         }
 
         static void Enqueue(Func<Form, bool> match, Action<Form> answer)
         {
             answers.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(match, answer));
-            if (timer == null)
+            if (timers.Count == 0)
             {
-                timer = new Timer { Interval = 50 };
-                timer.Tick += delegate { Tick(); };
-                timer.Start();
+                StartTimer();
             }
         }
 
-        static void Tick()
+        /// <summary>
+        /// A timer's Tick does not run again while it runs, so each answer hands the watch over to a
+        /// new timer before it acts: dialogs that the answer opens are answered too.
+        /// </summary>
+        static void StartTimer()
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate { Tick(timer); };
+            timers.Add(timer);
+            timer.Start();
+        }
+
+        static void Tick(Timer timer)
         {
             if (answers.Count == 0)
             {
@@ -196,6 +221,8 @@ namespace SyraLin.Tests
             {
                 answers.Dequeue();
                 answered.Add(form);
+                timer.Stop();
+                StartTimer();
                 next.Value(form);
             }
         }
