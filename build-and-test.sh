@@ -16,7 +16,7 @@ runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 results=$(mktemp -d)
 # The tests keep their settings in a registry store of their own.
 HOME="$results" MONO_IOMAP=all timeout 1800 xvfb-run -a -s "-screen 0 1024x768x24" \
-  mono "$runner" tests/SyraLin.Tests/bin/Debug/net48/SyraLin.Tests.dll -noshadow -parallel none -xml "$results/results.xml"
+  mono "$runner" tests/SyraLin.Tests/bin/Debug/net48/SyraLin.Tests.dll -noshadow -appdomains denied -parallel none -xml "$results/results.xml"
 status=$?
 sed -n 's/.*<assembly [^>]* passed="\([0-9]*\)" failed="\([0-9]*\)".*/\1 passed, \2 failed/p' "$results/results.xml"
 rm -rf "$results"

@@ -26,7 +26,7 @@ namespace SyraLin.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            string dir = Path.GetDirectoryName(typeof(StandIn).Assembly.Location);
             process = Process.Start(new ProcessStartInfo("mono", "AlmSoapServer.exe " + port + " sample-data.xml")
                 { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true });
             process.StandardOutput.ReadLine();
