@@ -51,6 +51,26 @@ namespace SyraLin.Tests
             return configuration;
         }
 
+        /// <summary>
+        /// A start with no saved settings, answering the login dialog with the sample user.
+        /// </summary>
+        void StartWithLogin(bool saveCredentials, bool connectAutomatically)
+        {
+            CMRPConfiguration configuration = new CMRPConfiguration();
+            configuration.LoadConfiguration();
+            Ui.Answer<CMRPLoginDialog>(d =>
+            {
+                d.SoapCGIAddress = server.Url;
+                d.Username = "alice";
+                d.Password = "wonderland";
+                d.SaveCredentials = saveCredentials;
+                d.ConnectAutomatically = connectAutomatically;
+                Ui.Click(d, "buttonConnect");
+            });
+
+            new CMRPReportChooserPresenter(configuration, window);
+        }
+
         void SelectReport(int project, int report)
         {
             Projects.SelectedIndex = project;
@@ -60,18 +80,7 @@ namespace SyraLin.Tests
         [Fact]
         public void FirstStartAsksForALoginThatFillsTheProjectsAndSavesTheSettings()
         {
-            CMRPConfiguration configuration = new CMRPConfiguration();
-            configuration.LoadConfiguration();
-            Ui.Answer<CMRPLoginDialog>(d =>
-            {
-                d.SoapCGIAddress = server.Url;
-                d.Username = "alice";
-                d.Password = "wonderland";
-                d.SaveCredentials = true;
-                Ui.Click(d, "buttonConnect");
-            });
-
-            new CMRPReportChooserPresenter(configuration, window);
+            StartWithLogin(true, false);
 
             Assert.Equal(0, Ui.Pending);
             Assert.Equal(new[] { Text("NotSetText"), "Web Shop", "Archive" }, Projects.Items.Cast<CMRPProject>().Select(p => p.ProjectName));
@@ -131,18 +140,7 @@ namespace SyraLin.Tests
         [Fact]
         public void CredentialsAreNotKeptUnlessSaveCredentialsIsOn()
         {
-            CMRPConfiguration configuration = new CMRPConfiguration();
-            configuration.LoadConfiguration();
-            Ui.Answer<CMRPLoginDialog>(d =>
-            {
-                d.SoapCGIAddress = server.Url;
-                d.Username = "alice";
-                d.Password = "wonderland";
-                d.ConnectAutomatically = true;
-                Ui.Click(d, "buttonConnect");
-            });
-
-            new CMRPReportChooserPresenter(configuration, window);
+            StartWithLogin(false, true);
 
             CMRPRegistry registry = new CMRPRegistry();
             Assert.Equal(new[] { server.Url, "", "" }, new[] { registry.ReadServerCGI(), registry.ReadUsername(), registry.ReadPassword() });
