@@ -188,6 +188,7 @@ extern "C" int ConvertReport(const char16_t* pOriginalReportPath, const char16_t
     std::string page = pageStart;
     uint32_t pageRows = 0;
     uint32_t pageNumber = 1;
+    int reportedPercent = 0;
 
     for (size_t i = 0; i < rows.size() && !g_cancelRequested; ++i)
     {
@@ -213,9 +214,14 @@ extern "C" int ConvertReport(const char16_t* pOriginalReportPath, const char16_t
         page += rowHtml;
         ++pageRows;
 
-        if (pfProgressCallback != nullptr)
+        // Progress is reported only when its whole percentage changes, so a run makes at most 100
+        // calls, the last one 1.0.
+        float fraction = float(i + 1) / float(rows.size());
+        int percent = int(fraction * 100.0f);
+        if (pfProgressCallback != nullptr && percent != reportedPercent)
         {
-            pfProgressCallback(float(i + 1) / float(rows.size()));
+            reportedPercent = percent;
+            pfProgressCallback(fraction);
         }
     }
 

@@ -96,6 +96,17 @@ namespace SyraLin.Tests
         }
 
         [Fact]
+        public void ProgressIsReportedOnlyWhenItsWholePercentageChanges()
+        {
+            string folder = Path.Combine(temp, "out");
+            Convert(SavedConfiguration(c => { c.RowThreshold = 1000; c.CompressConvertedReport = false; }), new FixedComms(Report(Rows(5000, 1))), folder);
+
+            Assert.Equal(5, Directory.GetFiles(folder, "ReportID_1_*.html").Length);
+            Assert.InRange(progress.Count, 2, 102);
+            Assert.Contains(50, progress);
+        }
+
+        [Fact]
         public void ZipFileReplacesAnExistingOneOnlyWhenTheConversionSucceeds()
         {
             string zip = Path.Combine(temp, "report.zip");
