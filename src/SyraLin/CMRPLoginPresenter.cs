@@ -178,6 +178,7 @@ namespace SyraLin
                     {
                         args.ValidationSuccessful = false;
                         args.ErrorMessage = Resources.SoapComms_NoProjects;
+                        attemptedComms.Dispose();
                     }
                     else 
                     {
@@ -198,6 +199,7 @@ namespace SyraLin
                 {
                     args.ValidationSuccessful = false;
                     args.ErrorMessage = ex.Message;
+                    attemptedComms.Dispose();
                 }
             }
             else

@@ -86,6 +86,7 @@ namespace SyraLin
             {
                 loginDialog.ShowDialog();
             }
+            loginDialog.Dispose();
 
             if (loginPresenter.ServerComms != null)
             {
@@ -157,6 +158,7 @@ namespace SyraLin
                 }
                 catch (CMRPCommunicationException ex)
                 {
+                    this.reportChooserView.ClearReportData();
                     this.reportChooserView.DisplayErrorMessage(ex.Message);
                 }
             }
@@ -346,6 +348,7 @@ namespace SyraLin
             CMRPOptionsDialog dialog = new CMRPOptionsDialog();
             CMRPOptionsPresenter presenter = new CMRPOptionsPresenter(this.configuration, dialog);
             dialog.ShowDialog(parentForm);
+            dialog.Dispose();
         }
 
 

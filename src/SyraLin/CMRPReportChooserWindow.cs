@@ -72,6 +72,12 @@ namespace SyraLin {
       // schema each time.
       listviewReports.Clear();
 
+      // a sort by a column that the new table does not have is dropped
+      if (m_lSortedColumn >= reportDataTable.Columns.Count) {
+        listviewReports.ListViewItemSorter = null;
+        m_lSortedColumn = -1;
+      }
+
       //add columns to list
       foreach (DataColumn column in reportDataTable.Columns) {
         ColumnHeader header = new ColumnHeader(column.ColumnName);
@@ -392,7 +398,7 @@ namespace SyraLin {
 
         try {
           // Compare numerically when both values are numbers, otherwise as text.
-          returnVal = (Convert.ToInt32(colText_X) > Convert.ToInt32(colText_Y)) ? 1 : -1;
+          returnVal = Convert.ToInt32(colText_X).CompareTo(Convert.ToInt32(colText_Y));
         } catch {
           returnVal =  String.Compare(colText_X, colText_Y);
         }

@@ -152,8 +152,8 @@ namespace SyraLin
 
         public CMRPReportConverter(CMRPProject project, CMRPReport report, CMRPConfiguration configuration, IMRPComms comms, String outputPath)
         {
-            // A zip target is first written to a fixed temp file and moved to the chosen path only
-            // after a successful conversion, so a failed run does not replace an existing zip.
+            // A zip target is first written to a temp file of its own and moved to the chosen path
+            // only after a successful conversion, so a failed run does not replace an existing zip.
             bool isZIPFile = outputPath.EndsWith(this.zipExtension, StringComparison.OrdinalIgnoreCase);
 
             this.project = project;
@@ -164,7 +164,7 @@ namespace SyraLin
             if (isZIPFile)
             {
                 this.finalOutputName = this.outputPath;
-                this.outputPath = Path.GetTempPath() + "temp.zip";
+                this.outputPath = Path.GetTempPath() + Guid.NewGuid().ToString() + this.zipExtension;
             }
 
             this.comms = comms;
@@ -405,9 +405,16 @@ namespace SyraLin
                 }
                 else
                 {
-                    // Files are removed only on this path; after a conversion they stay in the
-                    // temp folder, and the folder itself is never removed.
+                    // with no report from the server there is nothing to convert; a cancelled run
+                    // is reported as cancelled instead
+                    workArgs.Result = MatrixReportConversionResult.eReportParsingError;
                     this.DeleteTemporaryFiles(reportPaths);
+                }
+
+                // the retrieved files are not needed once the conversion has finished
+                if (Directory.Exists(tempReportLocation))
+                {
+                    Directory.Delete(tempReportLocation, true);
                 }
             }
             // Marks the result as cancelled if cancel arrived at any point, even after the

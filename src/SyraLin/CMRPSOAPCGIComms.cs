@@ -80,10 +80,17 @@ namespace SyraLin
                     // temporarily use an infinite timeout for large reports, because they could take a really long time to generate...
                     int originalTimeout = this.soapComms.Timeout;
                     // -1 means no timeout for the report run; the original value is restored
-                    // afterwards only if the call returns normally.
+                    // afterwards, even if the call fails.
                     this.soapComms.Timeout = -1;
-                    CReportRunResults reportRunResults = this.soapComms.getReportRunResultsByRecordID(sessionID, reportID);
-                    this.soapComms.Timeout = originalTimeout;
+                    CReportRunResults reportRunResults = null;
+                    try
+                    {
+                        reportRunResults = this.soapComms.getReportRunResultsByRecordID(sessionID, reportID);
+                    }
+                    finally
+                    {
+                        this.soapComms.Timeout = originalTimeout;
+                    }
                     reportContents.AddRange(reportRunResults.mFileList);
                 }
             }
@@ -186,7 +193,12 @@ namespace SyraLin
         private CMRPCommunicationException CreateCommsExceptionFromGeneric(Exception ex)
         {
             CMRPCommunicationException exception = null;
-            if (ex is SoapException)
+            if (ex is CMRPCommunicationException)
+            {
+                // already wrapped by Login or Logout, so the server's message is kept
+                exception = (CMRPCommunicationException)ex;
+            }
+            else if (ex is SoapException)
             {
                 // the message is the thing that the user is going to most care about...
                 exception = new CMRPCommunicationException(ex.Message, ex);

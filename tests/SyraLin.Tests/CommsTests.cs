@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using Xunit;
@@ -55,8 +56,13 @@ namespace SyraLin.Tests
             CMRPCommunicationException wrongPassword = Assert.Throws<CMRPCommunicationException>(() => Comms("nope").GetProjectList());
             Assert.Contains("The username or password is not valid.", wrongPassword.Message);
 
-            CMRPCommunicationException unknownReport = Assert.Throws<CMRPCommunicationException>(() => Comms().RunReport("Web Shop", 99));
+            CMRPCommunicationException wrongPasswordOnRun = Assert.Throws<CMRPCommunicationException>(() => Comms("nope").RunReport("Web Shop", 1));
+            Assert.Contains("The username or password is not valid.", wrongPasswordOnRun.Message);
+
+            CMRPSOAPCGIComms comms = Comms();
+            CMRPCommunicationException unknownReport = Assert.Throws<CMRPCommunicationException>(() => comms.RunReport("Web Shop", 99));
             Assert.Contains("The report 99 does not exist.", unknownReport.Message);
+            Assert.Equal(10000, ((ttsoapcgi)typeof(CMRPSOAPCGIComms).GetField("soapComms", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(comms)).Timeout);
 
             CMRPCommunicationException nobodyListens = Assert.Throws<CMRPCommunicationException>(() => new CMRPSOAPCGIComms("http://127.0.0.1:1/ttsoapcgi", "alice", "wonderland").GetProjectList());
             Assert.Equal(Text("SoapComms_CouldNotConnect"), nobodyListens.Message);

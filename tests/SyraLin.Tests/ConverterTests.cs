@@ -117,6 +117,10 @@ namespace SyraLin.Tests
             Assert.Equal(Text("Conversion_ParsingProblem"), error);
             Assert.Equal("kept", File.ReadAllText(zip));
 
+            Convert(configuration, new FixedComms(), zip);
+            Assert.Equal(Text("Conversion_ParsingProblem"), error);
+            Assert.Equal("kept", File.ReadAllText(zip));
+
             Convert(configuration, new CMRPSOAPCGIComms(server.Url, "alice", "wonderland"), zip);
             Assert.Null(error);
             using (ZipArchive archive = ZipFile.OpenRead(zip))

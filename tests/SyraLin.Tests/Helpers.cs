@@ -98,6 +98,7 @@ namespace SyraLin.Tests
         static readonly Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> answers = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
         static readonly HashSet<Form> answered = new HashSet<Form>();
         static readonly List<Timer> timers = new List<Timer>();
+        static readonly List<Watcher> watchers = new List<Watcher>();
 
         public static int Pending { get { return answers.Count; } }
 
@@ -144,6 +145,38 @@ namespace SyraLin.Tests
             });
         }
 
+        /// <summary>
+        /// Runs an action on the next form of its kind as soon as a message reaches it, so even a
+        /// dialog that closes before the answers' timer ticks is seen.
+        /// </summary>
+        public static void Watch<T>(Action<T> watch) where T : Form
+        {
+            Watcher watcher = new Watcher(f => f is T, f => watch((T)f));
+            watchers.Add(watcher);
+            Application.AddMessageFilter(watcher);
+        }
+
+        class Watcher : IMessageFilter
+        {
+            readonly Func<Form, bool> match;
+            Action<Form> watch;
+
+            public Watcher(Func<Form, bool> match, Action<Form> watch) { this.match = match; this.watch = watch; }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                Control control = Control.FromHandle(m.HWnd);
+                Form form = control == null ? null : control.FindForm();
+                if (watch != null && form != null && match(form))
+                {
+                    Action<Form> run = watch;
+                    watch = null;
+                    run(form);
+                }
+                return false;
+            }
+        }
+
         public static void Click(Control parent, string name)
         {
             ((Button)Find<Control>(parent, name)).PerformClick();
@@ -186,6 +219,11 @@ namespace SyraLin.Tests
                 timer.Dispose();
             }
             timers.Clear();
+            foreach (Watcher watcher in watchers)
+            {
+                Application.RemoveMessageFilter(watcher);
+            }
+            watchers.Clear();
         }
 
         static void Enqueue(Func<Form, bool> match, Action<Form> answer)

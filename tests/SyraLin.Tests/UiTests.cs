@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -177,6 +178,13 @@ namespace SyraLin.Tests
             Assert.Equal(new[] { "3", "1" }, ReportColumn(0));
             columnClick.Invoke(Reports, new object[] { new ColumnClickEventArgs(0) });
             Assert.Equal(new[] { "1", "3" }, ReportColumn(0));
+            columnClick.Invoke(Reports, new object[] { new ColumnClickEventArgs(4) });
+            DataTable idsOnly = new DataTable();
+            idsOnly.Columns.Add("ID");
+            idsOnly.Rows.Add("2");
+            idsOnly.Rows.Add("1");
+            window.SetReportData(idsOnly);
+            Assert.Equal(new[] { "2", "1" }, ReportColumn(0));
 
             Projects.SelectedIndex = 0;
             Assert.Empty(ReportColumn(0));
@@ -246,7 +254,7 @@ namespace SyraLin.Tests
             int percent = -1;
             string stage = null;
             Ui.AnswerPath(folder);
-            Ui.Answer<CMRPProgressDialog>(d => d.FormClosing += delegate
+            Ui.Watch<CMRPProgressDialog>(d => d.FormClosing += delegate
             {
                 percent = Ui.Find<ProgressBar>(d, "progressbarConversion").Value;
                 stage = Ui.Find<Label>(d, "labelStage").Text;
