@@ -376,9 +376,7 @@ namespace SyraLin
                 UnmanagedConversionProgressChangedCallback wrapper = (float percentComplete)=>
                 {
                     // Native progress is a fraction; e.g. 0.42 becomes 42 after truncation.
-                    int progress = (int)(percentComplete * 100);
-                    worker.ReportProgress(progress);
-                    return;
+                    worker.ReportProgress((int)(percentComplete * 100));
                 };
 
                 if (reportPaths.Count > 0 && !worker.CancellationPending)
