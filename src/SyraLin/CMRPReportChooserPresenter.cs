@@ -216,21 +216,21 @@ namespace SyraLin
 
                         // sanitize the report title so that its valid as a file name
                         // you can't have \, /, :, *, ?, ", <, > or | in a file name
-                        String sanitizedReportTile = reportTitle;
+                        String sanitizedReportTitle = reportTitle;
                         char[] invalidPathChars = Path.GetInvalidFileNameChars();
                         foreach (char invalidChar in invalidPathChars)
                         {
-                            sanitizedReportTile = sanitizedReportTile.Replace(invalidChar.ToString(), String.Empty);
+                            sanitizedReportTitle = sanitizedReportTitle.Replace(invalidChar.ToString(), String.Empty);
                         }
 
                         // if the sanitized report title is blank (e.g. the title was "*****"), then we will use the default
-                        if (String.IsNullOrWhiteSpace(sanitizedReportTile))
+                        if (String.IsNullOrWhiteSpace(sanitizedReportTitle))
                         {
-                            sanitizedReportTile = DEFAULT_REPORT_NAME;
+                            sanitizedReportTitle = DEFAULT_REPORT_NAME;
                         }
 
                         // use the report title as a starting place for the file name
-                        saveDialog.FileName = sanitizedReportTile;
+                        saveDialog.FileName = sanitizedReportTitle;
 
                         // prompt the user for a save location and exit if we bail out
                         DialogResult conversionResult = saveDialog.ShowDialog(parentForm);

@@ -14,7 +14,7 @@ namespace SyraLin {
 
     private IContainer components;
     private ComboBox comboboxProjects;
-    private Label label2;
+    private Label labelProject;
     private ListView listviewReports;
     private Button buttonRunReport;
     private MenuStrip mainMenuBar;
@@ -243,7 +243,7 @@ namespace SyraLin {
       components = new Container();
       ComponentResourceManager resources = new ComponentResourceManager(typeof(CMRPReportChooserWindow));
       comboboxProjects = new ComboBox();
-      label2 = new Label();
+      labelProject = new Label();
       listviewReports = new ListView();
       mainMenuBar = new MenuStrip();
       fileToolStripMenuItem = new ToolStripMenuItem();
@@ -271,11 +271,11 @@ namespace SyraLin {
       comboboxProjects.SelectedValueChanged += new EventHandler(comboboxProjects_SelectedValueChanged);
 
       //project label
-      label2.Location = new Point(12, 42);
-      label2.Name = "label2";
-      label2.Size = new Size(48, 16);
-      label2.TabIndex = 0;
-      label2.Text = "Project:";
+      labelProject.Location = new Point(12, 42);
+      labelProject.Name = "labelProject";
+      labelProject.Size = new Size(48, 16);
+      labelProject.TabIndex = 0;
+      labelProject.Text = "Project:";
 
       //report list
       listviewReports.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -358,7 +358,7 @@ namespace SyraLin {
       this.Controls.Add(buttonRunReport);
       this.Controls.Add(listviewReports);
       this.Controls.Add(comboboxProjects);
-      this.Controls.Add(label2);
+      this.Controls.Add(labelProject);
       this.Controls.Add(mainMenuBar);
       this.Icon = (Icon)resources.GetObject("$this.Icon");
       this.MainMenuStrip = mainMenuBar;
